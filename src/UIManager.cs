@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class UIManager : MonoBehaviour
+{
+    public GameObject dummypane;
+
+    public void dummypanefunc()
+    {
+        dummypane.SetActive(false);
+    }
+}
